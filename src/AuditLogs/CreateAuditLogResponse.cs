@@ -1,0 +1,26 @@
+using Common.Core.Models;
+namespace Common.Contracts.AuditLogs;
+
+/// <summary>
+/// Returned by IAuditLogClient.Create; mirrors the request shape, with Id holding the stored
+/// record's key.
+/// </summary>
+public class CreateAuditLogResponse
+{
+ 
+        public int Id { get; set; }
+        public DateTime? TimeStamp { get; set; }
+        public DateTime? TimeStampServer { get; set; }
+        public AuditCode? Auditcode { get; set; }
+        public LogSeverity? Severity { get; set; }
+        public int? RegionId { get; set; }
+        public int? PortalId { get; set; }
+        public int? CustomerId { get; set; }
+        public int? UserId { get; set; }
+        public int? Devicecode { get; set; }
+        public int? Devicestate { get; set; }
+        /// <summary>
+        /// Null when the stored record carries no description.
+        /// </summary>
+        public string? Description { get; set; } = null;
+}

@@ -1,0 +1,9 @@
+namespace Common.Contracts.Devices.GetSettings;
+
+/// <summary>
+/// Identifies the device whose settings are read.
+/// </summary>
+public class GetDeviceSettingsRequest
+{
+    public int Id { get; set; }
+}

@@ -1,0 +1,13 @@
+namespace Common.Contracts.Products;
+
+public static class Routes
+{
+    private const string _prefix = "/products";
+
+    public const string List = _prefix;
+    public const string Get = $"{_prefix}/{{request.id}}";
+    public const string Delete = $"{_prefix}/{{request.id}}";
+    public const string Create = $"{_prefix}";
+    public const string Update = $"{_prefix}/{{request.id}}";
+    public const string Patch = $"{_prefix}/{{request.id}}";
+}

@@ -1,0 +1,49 @@
+using Common.Core.Models;
+
+namespace Common.Contracts.Rfids;
+
+/// <summary>
+/// List Rfids Request class
+/// </summary>
+public class ListRfidsRequest : QueryRequestBase
+{
+    /// <summary>
+    /// Gets or sets the id.
+    /// </summary>
+    /// <value>
+    /// The id.
+    /// </value>
+    public int? Id { get; set; }
+    
+    /// <summary>
+    /// Gets or sets the timestamp.
+    /// </summary>
+    /// <value>
+    /// The timestamp.
+    /// </value>
+    public DateTime? Timestamp { get; set; }
+    
+    /// <summary>
+    /// Gets or sets a value indicating whether this <see cref="ListRfidsRequest" /> is enabled.
+    /// </summary>
+    /// <value>
+    ///   <c>true</c> if enabled; otherwise, <c>false</c>.
+    /// </value>
+    public bool? Enabled { get; set; }
+
+    /// <summary>
+    /// Gets or sets the epc.
+    /// </summary>
+    /// <value>
+    /// The epc.
+    /// </value>
+    public string? Epc { get; set; }
+
+    /// <summary>
+    /// Gets or sets the product id.
+    /// </summary>
+    /// <value>
+    /// The product id.
+    /// </value>
+    public int? ProductId { get; set; }
+}
