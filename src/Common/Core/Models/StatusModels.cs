@@ -42,6 +42,14 @@ public class GeneralStatus : StatusBase
     [JsonPropertyName("statusReport")] public string StatusReport { get; set; } = string.Empty;
 }
 
+public class DoorStatus : StatusBase
+{
+}
+
+public class KeypadStatus : StatusBase
+{
+}
+
 public class CameraStatus : StatusBase
 {
     [JsonPropertyName("personDetected")] public bool PersonDetected { get; set; }
@@ -52,6 +60,13 @@ public class ReaderStatus : StatusBase
     [JsonPropertyName("respCode")] public int RespCode { get; set; }
     [JsonPropertyName("respMessage")] public string RespMessage { get; set; } = string.Empty;
     [JsonPropertyName("impinj")] public Impinj Impinj { get; set; } = new();
+}
+
+/// <summary>
+/// The reader's own service report; the portal payload carries it as "impinj".
+/// </summary>
+public class Impinj
+{
 }
 
 public class KioskStatus : StatusBase
