@@ -21,6 +21,7 @@ var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddSingleton<Store>();
 builder.Services.ConfigureHttpJsonOptions(options => options.SerializerOptions.Converters.Add(new JsonStringEnumConverter()));
 var app = builder.Build();
+var store = app.Services.GetRequiredService<Store>();
 
 app.MapCrud<Customers.ListCustomersRequest, Customers.ListCustomersResponse, Customers.CreateCustomerRequest, Customers.CreateCustomerResponse, Customers.UpdateCustomerRequest, Customers.UpdateCustomerResponse>(
     Customers.Routes.List, Customers.Routes.Get, Wire.To<Customers.GetCustomerResponse>);
@@ -31,10 +32,10 @@ app.MapPatch(CustomerUsers.Routes.Patch.ToApiRoute(), async (string id, HttpRequ
     customerUsers.Update<CustomerUsers.PatchCustomerUserResponse>(id, await Wire.Bind<CustomerUsers.PatchCustomerUserRequest>(http)));
 
 app.MapCrud<AdminUsers.ListAdminUserRequest, AdminUsers.ListAdminUserResponse, AdminUsers.CreateAdminUserRequest, AdminUsers.CreateAdminUserResponse, AdminUsers.UpdateAdminUserRequest, AdminUsers.GetAdminUserResponse>(
-    AdminUsers.Routes.List, AdminUsers.Routes.Get, Wire.To<AdminUsers.GetAdminUserResponse>);
+    AdminUsers.Routes.List, AdminUsers.Routes.Get, record => Actions.AdminUser(store, record));
 
 app.MapCrud<Roles.ListRolesRequest, Roles.ListRolesResponse, Roles.CreateRoleRequest, Roles.CreateRoleResponse, Roles.UpdateRoleRequest, Roles.UpdateRoleResponse>(
-    Roles.Routes.List, Roles.Routes.Get, Wire.To<Roles.GetRoleResponse>, paged: false);
+    Roles.Routes.List, Roles.Routes.Get, Actions.Role, paged: false);
 
 app.MapCrud<Products.ListProductRequest, Products.ListProductResponse, Products.CreateProductRequest, Products.CreateProductResponse, Products.UpdateProductRequest, Products.UpdateProductResponse>(
     Products.Routes.List, Products.Routes.Get, Wire.To<Products.GetProductResponse>);
@@ -64,6 +65,9 @@ app.MapPatch(PreBilling.Routes.Patch.ToApiRoute(), async (string id, HttpRequest
 
 app.MapCrud<AuditLogs.ListAuditLogRequest, AuditLogs.ListAuditLogResponse, AuditLogs.CreateAuditLogRequest, AuditLogs.CreateAuditLogResponse, AuditLogs.UpdateAuditLogResponse, AuditLogs.UpdateAuditLogResponse>(
     AuditLogs.Routes.List, AuditLogs.Routes.Get, Wire.To<AuditLogs.GetAuditLogResponse>, paged: false);
+
+app.MapActions();
+app.MapReports();
 
 app.Run();
 
