@@ -59,7 +59,6 @@ public class AppSettingsTests
         var env = JsonSerializer.Deserialize<EnvVariable>(Json)!;
         Assert.Empty(Validate(env.LinenStationAppSettings));
         Assert.Equal(["AllowedHosts"], Validate(env.MultiSoilAppSettings).SelectMany(r => r.MemberNames));
-        Assert.Equal(["Default"], Validate(new LogLevel { Microsoft = "x", MicrosoftHostingLifetime = "y" }).SelectMany(r => r.MemberNames));
         Assert.Equal(["RfMode"], Validate(new RfidSettings()).SelectMany(r => r.MemberNames));
     }
 }

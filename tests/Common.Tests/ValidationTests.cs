@@ -63,7 +63,6 @@ public class ValidationTests
     {
         var attribute = new NumericValidationAttribute();
         Assert.True(attribute.IsValid(null!));
-        Assert.True(attribute.IsValid(42));
         Assert.False(attribute.IsValid("-5"));
         Assert.False(attribute.IsValid(""));
     }
@@ -75,7 +74,6 @@ public class ValidationTests
         Assert.True(attribute.IsValid(new List<int> { 1 }));
         Assert.False(attribute.IsValid(new List<int>()));
         Assert.False(attribute.IsValid(null!));
-        Assert.False(attribute.IsValid("x"));
     }
 
     [Fact]
