@@ -69,16 +69,16 @@ public static class Actions
         app.MapGet(Events.Routes.ListSummaries.ToApiRoute(), async (HttpRequest http) =>
         {
             var request = await Wire.Bind<Events.ListEventSummaryRequest>(http);
-            var (page, total) = Table.Page<Events.ListEventSummaryResponse>(store.Events().Matching(request), request);
-            foreach (var summary in page)
+            var (page, total) = Table.Page(store.Events().Matching(request), request);
+            return Table.Paged(page.Select(recorded =>
             {
-                var recorded = store.Events().Find(summary.Id)!;
+                var summary = Wire.To<Events.ListEventSummaryResponse>(recorded);
                 var customer = store.Customers().Find(recorded.Get<int>("CustomerId"));
                 summary.CustomerName = customer?.Get<string>("Company") ?? "";
                 summary.CustomerCode = customer?.Get<string>("CustomerCode") ?? "";
-                summary.EventSummary = recorded.Get<Dictionary<int, int>>("Counts")!.ToDictionary(c => store.Description(c.Key), c => c.Value);
-            }
-            return new PagedResponse<Events.ListEventSummaryResponse> { Data = page, PageNumber = request.PageNumber, PageSize = request.PageSize, TotalCount = total };
+                summary.EventSummary = store.ProductCounts(recorded);
+                return summary;
+            }), total, request);
         });
 
         app.MapGet(Customers.Routes.GetStock.ToApiRoute(), async (HttpRequest http) =>
@@ -162,7 +162,7 @@ public static class Actions
                 {
                     CustomerName = store.Customers().Find(e.Get<int>("CustomerId"))?.Get<string>("Company")!,
                     Time = e.Get<DateTime>("TimeStamp"),
-                    ProductCounts = e.Get<Dictionary<int, int>>("Counts")!.ToDictionary(c => store.Description(c.Key), c => c.Value),
+                    ProductCounts = store.ProductCounts(e),
                 }).ToArray(),
                 Last7DaysPickupEvents = Last7Days(EventType.Pickup),
                 Last7DaysDropoffEvents = Last7Days(EventType.Return),

@@ -45,6 +45,12 @@ public static class Ledger
             })
             .ToList();
 
+    /// <summary>
+    /// An event's counts keyed by product description.
+    /// </summary>
+    public static Dictionary<string, int> ProductCounts(this Store store, Record recorded) =>
+        recorded.Get<Dictionary<int, int>>("Counts")!.ToDictionary(c => store.Description(c.Key), c => c.Value);
+
     public static string? Sku(this Store store, int productId) => store.Products().Find(productId)?.Get<string>("Sku");
 
     public static string Description(this Store store, int productId) => store.Products().Find(productId)?.Get<string>("Description") ?? productId.ToString();
