@@ -40,6 +40,10 @@ public class ReportCsvTests
         };
         Assert.Equal(["Name,Code,BillingRegionId,Towel,Sheet,Towel,Sheet", "Acme,AC,3,4,1,2,0"], Lines(report.ToCSV(false)));
         Assert.Equal(["Date,Name,Code,BillingRegionId,Towel,Sheet,Towel,Sheet", "05/03/2024,Acme,AC,3,4,1,2,0"], Lines(report.ToCSV(true)));
+
+        report.Meta.Products[2] = "Sheet, double";
+        report.Data[0].CustomerName = "Acme, Ltd";
+        Assert.Equal(["Name,Code,BillingRegionId,Towel,\"Sheet, double\",Towel,\"Sheet, double\"", "\"Acme, Ltd\",AC,3,4,1,2,0"], Lines(report.ToCSV(false)));
     }
 
     [Fact]
@@ -62,6 +66,12 @@ public class ReportCsvTests
         Assert.Equal(2, lines.Length);
         Assert.Equal(lines[0].Split(',').Length, lines[1].Split(',').Length);
         Assert.Equal("9,05/03/2024,,1,2,3,Acme,AC,4,5,ann,Door,Door,Medium,Medium,1,,0,,opened", lines[1]);
+
+        report.Data[0].CustomerName = "Café \"Nord\", Bar";
+        report.Data[0].Description = "opened\nby hand";
+        var quoted = "9,05/03/2024,,1,2,3,\"Café \"\"Nord\"\", Bar\",AC,4,5,ann,Door,Door,Medium,Medium,1,,0,,\"opened\nby hand\"";
+        Assert.Equal(lines[0] + Environment.NewLine + quoted + Environment.NewLine, report.ToCSV());
+        Assert.Equal(report.ToCSV(), System.Text.Encoding.UTF8.GetString(report.ToCSVBytes()));
     }
 
     [Fact]
@@ -74,5 +84,7 @@ public class ReportCsvTests
         Assert.Equal(
             ["Customer Name,Customer Code,Product Name,Product Code,Product Quantity,Type", "Acme,AC,Towel,TWL,6,Pickup"],
             Lines(report.ToCSV()));
+        report.Data[0].CustomerName = "Acme, Inc";
+        Assert.Equal("\"Acme, Inc\",AC,Towel,TWL,6,Pickup", Lines(report.ToCSV())[1]);
     }
 }

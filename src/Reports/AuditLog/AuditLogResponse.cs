@@ -134,9 +134,9 @@ public class AuditLogResponse
         /// <returns></returns>
         public string ToCSV()
         {
-            // Field order must stay in step with _csvHeader. Description and names are written
-            // unquoted, so commas inside them split columns.
-            return $"{Id},{OTimeStampCaption},{TimeStampServer},{RegionId},{PortalId},{CustomerId},{CustomerName},{CustomerCode},{BillingRegionId},{UserId},{UserName},{Auditcode},{AuditCodeDescription},{Severity},{SeverityDescription},{Devicecode},{DeviceCodeDescription},{Devicestate},{DeviceStateDescription},{Description}";
+            // Field order must stay in step with _csvHeader. Description and names are quoted where
+            // they hold a comma, quote or line break, so each stays in its column.
+            return $"{Id},{OTimeStampCaption},{TimeStampServer},{RegionId},{PortalId},{CustomerId},{Csv.Escape(CustomerName)},{Csv.Escape(CustomerCode)},{BillingRegionId},{UserId},{Csv.Escape(UserName)},{Auditcode},{Csv.Escape(AuditCodeDescription)},{Severity},{Csv.Escape(SeverityDescription)},{Devicecode},{Csv.Escape(DeviceCodeDescription)},{Devicestate},{Csv.Escape(DeviceStateDescription)},{Csv.Escape(Description)}";
         }
     }
 
@@ -174,7 +174,6 @@ public class AuditLogResponse
     /// <returns></returns>
     public byte[] ToCSVBytes()
     {
-        // Non-ASCII characters in descriptions or names become '?'.
-        return Encoding.ASCII.GetBytes(ToCSV());
+        return Encoding.UTF8.GetBytes(ToCSV());
     }
 }

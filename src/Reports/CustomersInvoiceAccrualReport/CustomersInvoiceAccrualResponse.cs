@@ -33,8 +33,7 @@ public class CustomersInvoiceAccrualResponse
     /// <returns></returns>
     public byte[] ToCSVBytes()
     {
-        // Non-ASCII characters in names or codes become '?' in the bytes.
-        return Encoding.ASCII.GetBytes(ToCSV());
+        return Encoding.UTF8.GetBytes(ToCSV());
     }
 
     /// <summary>
@@ -135,7 +134,7 @@ public class CustomersInvoiceAccrualResponse
         {
             // Timestamp is not written here even though rows carry it; the header has six matching
             // columns.
-            return $"{CustomerName},{CustomerCode},{ProductName},{ProductCode},{ProductQuantity},{Type}";
+            return $"{Csv.Escape(CustomerName)},{Csv.Escape(CustomerCode)},{Csv.Escape(ProductName)},{Csv.Escape(ProductCode)},{ProductQuantity},{Csv.Escape(Type)}";
         }
     }
 

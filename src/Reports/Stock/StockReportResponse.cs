@@ -54,8 +54,7 @@ public class StockReportResponse
     /// <returns></returns>
     public byte[] ToCsvBytes()
     {
-        // ASCII turns any non-ASCII character in product or date text into '?'.
-        return Encoding.ASCII.GetBytes(ToCSV());
+        return Encoding.UTF8.GetBytes(ToCSV());
     }
 
     /// <summary>
@@ -211,7 +210,7 @@ public class StockReportResponse
 
             // Names are listed once per block, and their order must match the order of the
             // per-product values in each row.
-            string productNames = string.Join(seperator, Products.Values);
+            string productNames = string.Join(seperator, Products.Values.Select(Csv.Escape));
             string result = "Date" + seperator +
                             productNames + seperator +
                             productNames + seperator +

@@ -33,8 +33,7 @@ public class StockMovementResponse
     /// <returns></returns>
     public byte[] ToCSVBytes(bool detailModeFlag)
     {
-        // Any non-ASCII character in customer names comes out as '?'.
-        return Encoding.ASCII.GetBytes(ToCSV(detailModeFlag));
+        return Encoding.UTF8.GetBytes(ToCSV(detailModeFlag));
     }
 
     /// <summary>
@@ -153,8 +152,8 @@ public class StockMovementResponse
             string pickupList = string.Join(",", PickupList);
             string returnList = string.Join(",", ReturnList);
 
-            // Names and codes are not quoted, so a comma inside them shifts every later column.
-            string result = $"{CustomerName},{CustomerCode},{BillingRegionId},{pickupList},{returnList}";
+            // Names and codes are quoted where they hold a comma, so later columns stay in place.
+            string result = $"{Csv.Escape(CustomerName)},{Csv.Escape(CustomerCode)},{BillingRegionId},{pickupList},{returnList}";
 
             if (IncludeDate)
             {
@@ -243,7 +242,7 @@ public class StockMovementResponse
             }
 
             string test = detailModeFlag ? "Date," : "";
-            string productNames = string.Join(",", Products.Values);
+            string productNames = string.Join(",", Products.Values.Select(Csv.Escape));
             // Product names are listed twice, once for the pickup block and once for the return
             // block, in the same order as each row's lists.
             return test + "Name,Code,BillingRegionId," + productNames + "," + productNames;

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.Json.Serialization;
 
 namespace Common.Core.Models;
@@ -27,8 +28,8 @@ public class StatusBase
     /// Captions use day-first order, e.g. 05/03/2024 14:07:09 for 5 March, regardless of current
     /// culture.
     /// </summary>
-    public string StatusDateCaption => StatusTime.ToString(LongDateFormat);
-    public string StatusTimeCaption => StatusTime.ToString(ShortTimeFormat);
+    public string StatusDateCaption => StatusTime.ToString(LongDateFormat, CultureInfo.InvariantCulture);
+    public string StatusTimeCaption => StatusTime.ToString(ShortTimeFormat, CultureInfo.InvariantCulture);
 }
 
 public class GeneralStatus : StatusBase
